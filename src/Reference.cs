@@ -1092,4 +1092,146 @@ namespace IxneZo.FedEx.RateService9 {
         /// <remarks/>
         WAIVED,
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getRatesCompletedEventHandler(object sender, getRatesCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getRatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+
+        internal getRatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        /// <remarks/>
+        public RateReply Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RateReply)(this.results[0]));
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class RateReply {
+
+        private RateReplyDetail[] rateReplyDetailsField;
+
+        /// <remarks/>
+        [XmlElementAttribute("RateReplyDetails")]
+        public RateReplyDetail[] RateReplyDetails {
+            get {
+                return this.rateReplyDetailsField;
+            }
+            set {
+                this.rateReplyDetailsField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class RateReplyDetail {
+
+        private ServiceType serviceTypeField;
+
+        private RatedShipmentDetail[] ratedShipmentDetailsField;
+
+        /// <remarks/>
+        public ServiceType ServiceType {
+            get {
+                return this.serviceTypeField;
+            }
+            set {
+                this.serviceTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute("RatedShipmentDetails")]
+        public RatedShipmentDetail[] RatedShipmentDetails {
+            get {
+                return this.ratedShipmentDetailsField;
+            }
+            set {
+                this.ratedShipmentDetailsField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class RatedShipmentDetail {
+
+        private ShipmentRateDetail shipmentRateDetailField;
+
+        /// <remarks/>
+        public ShipmentRateDetail ShipmentRateDetail {
+            get {
+                return this.shipmentRateDetailField;
+            }
+            set {
+                this.shipmentRateDetailField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class ShipmentRateDetail {
+
+        private Money totalNetChargeField;
+
+        /// <remarks/>
+        public Money TotalNetCharge {
+            get {
+                return this.totalNetChargeField;
+            }
+            set {
+                this.totalNetChargeField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class Money {
+
+        private string currencyField;
+
+        private decimal amountField;
+
+        /// <remarks/>
+        public string Currency {
+            get {
+                return this.currencyField;
+            }
+            set {
+                this.currencyField = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal Amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+    }
 }

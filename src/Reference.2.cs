@@ -1,9 +1,0 @@
-namespace IxneZo.FedEx.RateService9 {
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    public delegate void getRatesCompletedEventHandler(object sender, getRatesCompletedEventArgs e);
-}
