@@ -1095,6 +1095,49 @@ namespace IxneZo.FedEx.RateService9 {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="RateServiceSoapBinding", Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class RateService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        private System.Threading.SendOrPostCallback getRatesOperationCompleted;
+
+        /// <remarks/>
+        public event getRatesCompletedEventHandler getRatesCompleted;
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("getRates", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("RateReply", Namespace="http://fedex.com/ws/rate/v9")]
+        public RateReply getRates([System.Xml.Serialization.XmlElementAttribute(Namespace="http://fedex.com/ws/rate/v9")] RateRequest RateRequest) {
+            object[] results = this.Invoke("getRates", new object[] {
+                        RateRequest});
+            return ((RateReply)(results[0]));
+        }
+
+        /// <remarks/>
+        public void getRatesAsync(RateRequest RateRequest) {
+            this.getRatesAsync(RateRequest, null);
+        }
+
+        /// <remarks/>
+        public void getRatesAsync(RateRequest RateRequest, object userState) {
+            if ((this.getRatesOperationCompleted == null)) {
+                this.getRatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetRatesOperationCompleted);
+            }
+            this.InvokeAsync("getRates", new object[] {
+                        RateRequest}, this.getRatesOperationCompleted, userState);
+        }
+
+        private void OngetRatesOperationCompleted(object arg) {
+            if ((this.getRatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getRatesCompleted(this, new getRatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     public delegate void getRatesCompletedEventHandler(object sender, getRatesCompletedEventArgs e);
 
     /// <remarks/>
@@ -1231,6 +1274,84 @@ namespace IxneZo.FedEx.RateService9 {
             }
             set {
                 this.amountField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class RateRequest {
+
+        private RequestedShipment requestedShipmentField;
+
+        /// <remarks/>
+        public RequestedShipment RequestedShipment {
+            get {
+                return this.requestedShipmentField;
+            }
+            set {
+                this.requestedShipmentField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class RequestedShipment {
+
+        private ServiceType serviceTypeField;
+
+        private Weight totalWeightField;
+
+        /// <remarks/>
+        public ServiceType ServiceType {
+            get {
+                return this.serviceTypeField;
+            }
+            set {
+                this.serviceTypeField = value;
+            }
+        }
+
+        /// <remarks/>
+        public Weight TotalWeight {
+            get {
+                return this.totalWeightField;
+            }
+            set {
+                this.totalWeightField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://fedex.com/ws/rate/v9")]
+    public partial class Weight {
+
+        private WeightUnits unitsField;
+
+        private decimal valueField;
+
+        /// <remarks/>
+        public WeightUnits Units {
+            get {
+                return this.unitsField;
+            }
+            set {
+                this.unitsField = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
             }
         }
     }
