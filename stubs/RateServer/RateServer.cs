@@ -35,7 +35,7 @@ public static class RateServer
         var weight = shipment == null ? null : shipment.Element(V9 + "TotalWeight");
         if (weight == null)
         {
-            context.Response.StatusCode = 500;
+            context.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
             reply = new XElement(Soap + "Fault",
                 new XElement("faultcode", "soap:Client"),
                 new XElement("faultstring", (shipment == null ? "RequestedShipment" : "TotalWeight") + " is missing"));
